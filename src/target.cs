@@ -15,9 +15,6 @@ public class Target : MonoBehaviour {
 			GameObject.FindGameObjectWithTag ("Girl1").transform.position = Vector3.MoveTowards (GameObject.FindGameObjectWithTag ("Girl1").transform.position, gameObject.transform.position,2.5f * Time.deltaTime);
 			GameObject.FindGameObjectWithTag ("Girl2").transform.position = Vector3.MoveTowards (GameObject.FindGameObjectWithTag ("Girl2").transform.position, gameObject.transform.position,2f * Time.deltaTime);
 			GameObject.FindGameObjectWithTag ("Boy1").transform.position = Vector3.MoveTowards (GameObject.FindGameObjectWithTag ("Boy1").transform.position, gameObject.transform.position,1.7f * Time.deltaTime);
-			// Clearing the flag here means each raise moves the characters only one frame's worth
-			// of distance, at most their speed times deltaTime.
-			BUS.dcom = false;
 		}
 	}
 }

@@ -1,0 +1,3 @@
+public class BUS {
+	public static bool dcom;
+}
